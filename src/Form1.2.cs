@@ -952,6 +952,25 @@ namespace Print1
             catch { };
         }
 
+        private void showMediaValues(int index)
+        {
+            textMediaMinFront.Text = iMediaMinF[index].ToString();
+            textMediaMaxFront.Text = iMediaMaxF[index].ToString();
+            textMediaMinBack.Text = iMediaMinB[index].ToString();
+            textMediaMaxBack.Text = iMediaMaxB[index].ToString();
+        }
+
+        private void comboBoxMedia_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            showMediaValues(comboBoxMedia.SelectedIndex);
+        }
+
+        private void buttonCopyFrom_Click(object sender, EventArgs e)
+        {
+            showMediaValues(comboBoxFrom.SelectedIndex);
+            tabMedia_Changed(sender, e);
+        }
+
         /// <summary>
         /// Opens the calibrator and, on OK, writes its four values straight to the printer and back
         /// through the refs. If all four inputs are 0, it returns Abort without opening anything.
@@ -1041,9 +1060,9 @@ namespace Print1
                 // instance as szId.
                 if ((object) f.szId == comboPaperSize.SelectedItem)
                 {
-                    // Sizes are stored in 1/720 inch: 6120 shows as "8.50 \"".
-                    textFormWidth.Text = String.Format("{0:0.00} \"", f.pt.X / 720.0);
-                    textFormHeight.Text = String.Format("{0:0.00} \"", f.pt.Y / 720.0);
+                    // Sizes are stored in 1/20 inch: 170 shows as "8.50 \"".
+                    textFormWidth.Text = String.Format("{0:0.00} \"", f.pt.X / 20.0);
+                    textFormHeight.Text = String.Format("{0:0.00} \"", f.pt.Y / 20.0);
                     break;
                 }
             }

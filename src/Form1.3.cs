@@ -317,6 +317,16 @@ namespace Print1
             getSolenoidValues3();
             this.buttonApply.Enabled = true;
         }
+
+        private void buttonSolenoidCalibFront_Click(object sender, EventArgs e)
+        {
+            RawPrinterHelper.SendStringToPrinter(szPrinterName, "\x1b%-12345X" + "@PJL SERVICE SOLENOIDCALIBFRONT" + "\r\n");
+        }
+
+        private void buttonSolenoidCalibBack_Click(object sender, EventArgs e)
+        {
+            RawPrinterHelper.SendStringToPrinter(szPrinterName, "\x1b%-12345X" + "@PJL SERVICE SOLENOIDCALIBBACK" + "\r\n");
+        }
         #endregion
 
 
@@ -391,6 +401,48 @@ namespace Print1
             }
             
             textPaperPosition.Text = DINQUIRE("PAPERSENSEPOS");
+        }
+
+        private void tabAlignEnter(object sender, EventArgs e)
+        {
+            textHomePosition.Text = DINQUIRE("HOMEPOS");
+            textPaperPosition.Text = DINQUIRE("PAPERSENSEPOS");
+            textSkew.Text = DINQUIRE("SKEW");
+            textTearoff.Text = DINQUIRE("TEAROFF");
+            textInterpointOffset.Text = DINQUIRE("INTERPOINTOFFSET");
+        }
+
+        /// <summary>
+        /// As buttonHomePosition_Click: sends the box's value when it is not empty, then shows
+        /// what the printer stores.
+        /// </summary>
+        private void setAlignmentValue(TextBox textBox, string szVariable)
+        {
+            if (textBox.Text != "")
+            {
+                RawPrinterHelper.SendStringToPrinter(szPrinterName, "\x1b%-12345X" + "@PJL DEFAULT " + szVariable + "=" + textBox.Text + "\r\n");
+            }
+            textBox.Text = DINQUIRE(szVariable);
+        }
+
+        private void buttonTearOff_Click(object sender, EventArgs e)
+        {
+            setAlignmentValue(textTearoff, "TEAROFF");
+        }
+
+        private void buttonAdjustInterpoint_Click(object sender, EventArgs e)
+        {
+            setAlignmentValue(textInterpointOffset, "INTERPOINTOFFSET");
+        }
+
+        private void buttonInterpoint_Click(object sender, EventArgs e)
+        {
+            RawPrinterHelper.SendStringToPrinter(szPrinterName, "\x1b%-12345X" + "@PJL SERVICE INTERPOINTCALIB" + "\r\n");
+        }
+
+        private void buttonInterpointVerify_Click(object sender, EventArgs e)
+        {
+            RawPrinterHelper.SendStringToPrinter(szPrinterName, "\x1b%-12345X" + "@PJL SERVICE INTERPOINTVERIFY" + "\r\n");
         }
 
         #endregion
@@ -630,6 +682,15 @@ namespace Print1
             buttonIpAddrApply.Enabled = false;
         }
 
+        private void textBoxIPAddress_Leave(object sender, EventArgs e)
+        {
+            buttonIpAddrApply.Enabled = true;
+        }
+
+        private void label26_Click(object sender, EventArgs e)
+        {
+        }
+
         private void radioButtonDHCP_CheckedChanged(object sender, EventArgs e)
         {
 
@@ -859,7 +920,23 @@ namespace Print1
             }
 
         }
+        private void buttonAudioWrite_Click(object sender, EventArgs e)
+        {
+            // Sends the audio PRN file that buttonAudio_Click writes.
+            button1_Click(sender, e);
+        }
+
         private void buttonCopy_Click(object sender, EventArgs e)
+        {
+            copyFilesToCard(FilesGetDir());
+        }
+
+        private void buttonCopyTo_Click(object sender, EventArgs e)
+        {
+            copyFilesToCard(SDCardGetPath());
+        }
+
+        private void copyFilesToCard(string szDir)
         {
             OpenFileDialog OFD = new OpenFileDialog();
             OFD.Multiselect = true;
@@ -872,7 +949,7 @@ namespace Print1
                     long iCount = fi.Length;
                     // Each file gets its own header with the exact byte size, then its raw bytes,
                     // then a bare @PJL line that ends the download before the next file.
-                    szMessage = "\x1b%-12345X" + "@PJL FSDOWNLOAD SIZE=" + String.Format("{0}", iCount) + " NAME=\"" + FilesGetDir() + fi.Name + "\"\n";
+                    szMessage = "\x1b%-12345X" + "@PJL FSDOWNLOAD SIZE=" + String.Format("{0}", iCount) + " NAME=\"" + szDir + fi.Name + "\"\n";
                     RawPrinterHelper.SendStringToPrinter(szPrinterName, szMessage);
                     RawPrinterHelper.SendFileToPrinter(szPrinterName, x);
                     szMessage = "\x1b%-12345X" + "@PJL\n";
@@ -1069,6 +1146,8 @@ namespace Print1
 
         private void buttonUpdateFirmware_Click(object sender, EventArgs e)
         {
+            // Picks the firmware file and sends it.
+            button1_Click(sender, e);
         }
 
 
@@ -1135,6 +1214,35 @@ namespace Print1
                 }
             }
 
+        }
+
+        /// <summary>
+        /// Lists the chosen card folder: its folders as child nodes, its files into listView1.
+        /// </summary>
+        private void treeView1_DoubleClick(object sender, EventArgs e)
+        {
+            string szMessage = "@PJL FSDIRLIST NAME=\"" + SDCardGetPath() + "\"\r\n";
+            string szResponse = GetResponse("\x1b%-12345X" + szMessage, szMessage);
+            TreeNode node = treeView1.SelectedNode;
+            SDCardFile OneDirFile = new SDCardFile();
+
+            node.Nodes.Clear();
+            listView1.Items.Clear();
+            foreach (string s in szResponse.Split('\f')[0].Split('\n'))
+            {
+                string szName = OneDirFile.Set(s);
+                if (OneDirFile.GetType() == 1) {
+                    node.Nodes.Add(szName);
+                } else if (OneDirFile.GetType() == 2) {
+                    listView1.Items.Add(szName);
+                }
+            }
+            node.Expand();
+        }
+
+        private void buttonResetAllFactoryDefaults_Click(object sender, EventArgs e)
+        {
+            RawPrinterHelper.SendStringToPrinter(szPrinterName, "\x1b%-12345X" + "@PJL INITIALIZE" + "\r\n");
         }
 
         /// <summary>

@@ -32,6 +32,15 @@ namespace Print1 {
 		int[] iMediaMaxB = new int[16];
 		int[] iMediaMinB= new int[16];
 
+		// The PJL name of each media in comboBoxMedia's order, the prefix of its <name>MEDIAMINF/MAXF/
+		// MINB/MAXB keys. SetMediaTypeValue takes the first name a key contains, so no name is
+		// contained in a later media's keys. Custom (6) uses the CUSTOMMEDIAMIN/MAX/MINB/MAXB keys.
+		readonly string[] pjlMediaTypeNames = {
+			"BRAILLE", "LIGHT", "PLAIN", "PREMIUM", "CARDSTOCK", "CHINESE", "CUSTOMMEDIA", "CUSTOM8",
+			"CUSTOM9", "CUSTOM10", "CUSTOM11", "CUSTOM12", "CUSTOM13", "CUSTOM14", "CUSTOM15", "CUSTOM16" };
+		// The PCL media type id of each media, in the same order.
+		readonly int[] pclMediaTypeID = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15 };
+
 		int iFormWidth;
 		int iFormHeight;
 		int iTopMargin;
@@ -224,6 +233,7 @@ namespace Print1 {
 
 			}else if(20==RawPrinterHelper.yesIAmOnNetwork){
 
+				RawPrinterHelper.SendStringToPrinter(szPrinterName, sPJL);
 				int n = 5;
 				while (n-- > 0) { /*If there is a lot of stuff to print without delay before you GetResponse, the response isn't read yet, so we fix that here with a delay like we use for wifi*/
 					string s = RawPrinterHelper.GetStringFromPrinter(szPrinterName);
