@@ -287,7 +287,7 @@ namespace Print1 {
 			while (n-- > 0) {
 				// The ECHO line is sent as a command so the printer returns the same text, and
 				// that text is what GetResponse looks for.
-				string sPJL = "\0\0\0\0\0\0\0\0\033%-12345X@PJL USTATUSOFF\n";
+				string sPJL = "\0\0\0\0\0\0\0\0\x1B%-12345X@PJL USTATUSOFF\n";
 				string needle = "@PJL ECHO TEST";
 				if (GetResponse(sPJL + needle + "\n", needle).Length > 0) {
 					break;
@@ -315,7 +315,7 @@ namespace Print1 {
 				return;
 			}
 
-			string sInfoVariables = "\033%-12345X";
+			string sInfoVariables = "\x1B%-12345X";
 			string szInfoVariables = "@PJL INFO VERSIONS";
 
 			string s1 = GetResponse(sInfoVariables + szInfoVariables + "\n", szInfoVariables);
@@ -329,7 +329,7 @@ namespace Print1 {
 
 			if (haveInfoLegacy) return;
 
-			string sInfoLegacy = "\033%-12345X";
+			string sInfoLegacy = "\x1B%-12345X";
 			string szInfoLegacy = "@PJL INFO LEGACY";
 
 			string s1 = GetResponse(sInfoLegacy + szInfoLegacy + "\n", szInfoLegacy);
