@@ -850,7 +850,7 @@ namespace Print1
             if (System.Windows.Forms.DialogResult.OK == dlg.ShowDialog())
             {
                 string szPath = dlg.SelectedPath;
-                string[] words = szPath.Split(new[] { '\\' } );
+                string[] words = szPath.Split(new[] { '\\', Path.DirectorySeparatorChar } );
                 // The folder name must be five characters with '_' third; it becomes the LANGUAGE
                 // value and the audio subfolder on the card, and any other name ends the handler.
                 if ((words[words.Length - 1].Length != 5) || (words[words.Length - 1][2] != '_')) {

@@ -1,4 +1,4 @@
-// A stand-in for the RenreVo Columbia Color Ink embosser: answers PJL over TCP, keeps its SD card in a folder, logs what it does.
+// A stand-in for the braille embosser (a device): answers PJL over TCP, keeps its SD card in a folder, logs what it does.
 using System;
 using System.Collections.Generic;
 using System.IO;
