@@ -1330,6 +1330,7 @@ namespace Print1
             String szPath = node.Text +"/";
             for (int i=level; i > 0; i--) {
                 szPath = node.Parent.Text + "/" + szPath;
+                node = node.Parent;
             }
             string[] words;
             words = textSD_Dir.Text.Split(new[] { '/' });
