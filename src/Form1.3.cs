@@ -645,7 +645,7 @@ namespace Print1
         {
             string szMessage;
 
-            String szFilename = comboFileSelection.GetItemText(comboFileSelection.SelectedItem);
+            String szFilename = comboFileSelection.GetItemText(comboFileSelection.SelectedItem).Split(' ')[0];
 
             if (szFilename != "")
             {
@@ -1177,6 +1177,7 @@ namespace Print1
 
             string szResponse = GetResponse(szPrefix + szMessage, szMessage);
             treeView1.Nodes.Clear();
+            listView1.Items.Clear();
             if (szResponse.Length > 0)
             {
                 OneDirFile.Set("", 0, 0);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,7 +25,7 @@ namespace ColumbiaToolbox.Tests
         public readonly StandInPrinter Printer;
         public readonly Form1 Form;
         public readonly string Dir;
-        Timer dialogTimer;
+        readonly List<Timer> dialogTimers = new List<Timer>();
 
         /// <summary>Starts a fresh stand-in printer and opens the toolbox on printerName.</summary>
         public Toolbox(string printerName = Usb, bool printerOn = true)
@@ -92,8 +93,8 @@ namespace ColumbiaToolbox.Tests
         /// </summary>
         public void OnDialog(Func<Form, bool> answer)
         {
-            dialogTimer = new Timer { Interval = 100 };
-            Timer timer = dialogTimer;
+            Timer timer = new Timer { Interval = 100 };
+            dialogTimers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -110,10 +111,7 @@ namespace ColumbiaToolbox.Tests
 
         public void Dispose()
         {
-            if (dialogTimer != null)
-            {
-                dialogTimer.Dispose();
-            }
+            dialogTimers.ForEach(timer => timer.Dispose());
             Form.Dispose();
             Printer.Stop();
             try

@@ -101,6 +101,8 @@ namespace StandIn
         public void Start(int port)
         {
             listener = new TcpListener(IPAddress.Loopback, port);
+            // Lets the next run take the port while the last one's connections linger in TIME_WAIT.
+            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             listener.Start();
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             new Thread(Accept) { IsBackground = true }.Start();
