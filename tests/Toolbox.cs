@@ -44,8 +44,28 @@ namespace ColumbiaToolbox.Tests
         /// <summary>Connects as the start does when the window first gets focus.</summary>
         public Toolbox Connected()
         {
-            Raise("tabMain_Enter");
-            Assert.True(Field<bool>("bMainInitialized"), "the toolbox did not connect");
+            bool connected = false;
+            // A reply that comes late is asked for again, as a user would with the Selector's Retry.
+            Timer retry = OnDialog(f =>
+            {
+                f.DialogResult = f is Selector ? DialogResult.Retry : DialogResult.Cancel;
+                return false;
+            });
+            try
+            {
+                Raise("tabMain_Enter");
+                connected = Field<bool>("bMainInitialized");
+            }
+            finally
+            {
+                retry.Dispose();
+                // A caller's using block does not hold this yet, so the printer is stopped here.
+                if (!connected)
+                {
+                    Dispose();
+                }
+            }
+            Assert.True(connected, "the toolbox did not connect");
             return this;
         }
 
@@ -91,7 +111,7 @@ namespace ColumbiaToolbox.Tests
         /// While the next handler runs, hands each dialog that it opens to answer, until answer
         /// returns true.
         /// </summary>
-        public void OnDialog(Func<Form, bool> answer)
+        public Timer OnDialog(Func<Form, bool> answer)
         {
             Timer timer = new Timer { Interval = 100 };
             dialogTimers.Add(timer);
@@ -107,20 +127,15 @@ namespace ColumbiaToolbox.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
         public void Dispose()
         {
             dialogTimers.ForEach(timer => timer.Dispose());
             Form.Dispose();
+            // Dir stays: Mono's file dialogs open next in the folder they were last answered in.
             Printer.Stop();
-            try
-            {
-                Directory.Delete(Dir, true);
-            }
-            catch (IOException)
-            {
-            }
         }
     }
 }

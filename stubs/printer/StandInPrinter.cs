@@ -41,11 +41,12 @@ namespace StandIn
         readonly Dictionary<string, string> vars = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         readonly object gate = new object();
         readonly StringBuilder log = new StringBuilder();
-        readonly List<Socket> sockets = new List<Socket>();
         readonly List<Thread> threads = new List<Thread>();
         readonly string cardDir, logPath;
         TcpListener listener;
+        Thread accepter;
         int resets;
+        volatile bool stopped;
 
         public int Port { get; private set; }
         public string Log { get { lock (gate) return log.ToString(); } }
@@ -101,46 +102,50 @@ namespace StandIn
         public void Start(int port)
         {
             listener = new TcpListener(IPAddress.Loopback, port);
-            // Lets the next run take the port while the last one's connections linger in TIME_WAIT.
-            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             listener.Start();
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            new Thread(Accept) { IsBackground = true }.Start();
+            accepter = new Thread(Accept) { IsBackground = true };
+            accepter.Start();
         }
 
         public void Stop()
         {
+            stopped = true;
+            accepter?.Join();
             listener?.Stop();
-            Socket[] ss; Thread[] ts;
-            lock (gate) { ss = sockets.ToArray(); ts = threads.ToArray(); }
-            foreach (Socket s in ss) { try { s.Shutdown(SocketShutdown.Both); } catch { } s.Close(); }
-            foreach (Thread t in ts) t.Join(2000);
+            Thread[] ts;
+            lock (gate) ts = threads.ToArray();
+            foreach (Thread t in ts) t.Join();
         }
 
         void Accept()
         {
-            try {
-                while (true) {
-                    Socket s = listener.AcceptSocket();
-                    var t = new Thread(() => Serve(s)) { IsBackground = true };
-                    lock (gate) { sockets.Add(s); threads.Add(t); }
-                    t.Start();
-                }
-            } catch (Exception) { } // the listener was stopped
+            // Polls rather than blocks in accept: Mono defers closing a listener that a thread is
+            // blocked on, and that listener would go on taking the next run's connections.
+            while (!stopped) {
+                if (!listener.Pending()) { Thread.Sleep(10); continue; }
+                Socket s = listener.AcceptSocket();
+                var t = new Thread(() => Serve(s)) { IsBackground = true };
+                lock (gate) threads.Add(t);
+                t.Start();
+            }
         }
 
         // Reads one connection's byte stream, with look-ahead.
         class Reader
         {
             readonly Socket s;
+            readonly StandInPrinter printer;
             byte[] buf = new byte[65536];
             int pos, len;
-            public Reader(Socket s) { this.s = s; }
+            public Reader(Socket s, StandInPrinter printer) { this.s = s; this.printer = printer; }
             bool Fill()
             {
                 if (pos > 0) { Buffer.BlockCopy(buf, pos, buf, 0, len - pos); len -= pos; pos = 0; }
                 if (len == buf.Length) Array.Resize(ref buf, buf.Length * 2);
                 int n;
+                // Waits in short polls rather than in Receive, so Stop ends the connection at once.
+                while (!s.Poll(100000, SelectMode.SelectRead)) if (printer.stopped) return false;
                 try { n = s.Receive(buf, len, buf.Length - len, SocketFlags.None); } catch (Exception) { return false; }
                 len += n;
                 return n > 0;
@@ -170,7 +175,7 @@ namespace StandIn
 
         void Serve(Socket s)
         {
-            var r = new Reader(s);
+            var r = new Reader(s, this);
             var data = new MemoryStream();
             bool pjl = true; // after a UEL: PJL lines until something else starts print data
             try {
@@ -183,7 +188,7 @@ namespace StandIn
                 }
             } catch (Exception) { } // a broken connection ends it
             Print(data);
-            lock (gate) { sockets.Remove(s); threads.Remove(Thread.CurrentThread); }
+            lock (gate) threads.Remove(Thread.CurrentThread);
             s.Close();
         }
 
