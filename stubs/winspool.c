@@ -81,11 +81,11 @@ int WritePrinter(void *h, const void *buf, int n, int *written)
     return sent == n && (n > 0 || p->fd >= 0);
 }
 
-/* Waits up to 300 ms for the first byte, then gathers while more comes within 50 ms, until buf is full. */
+/* Waits up to a second for the first byte, then gathers while more comes within 50 ms, until buf is full. */
 int ReadPrinter(void *h, void *buf, int n, int *nread)
 {
     printer_t *p = get(h);
-    int got = 0, wait = 300, fd;
+    int got = 0, wait = 1000, fd;
     if (nread) *nread = 0;
     if (!p) return 0;
     pthread_mutex_lock(&mu);
