@@ -70,6 +70,7 @@ int WritePrinter(void *h, const void *buf, int n, int *written)
         if (fd < 0) break;
         while (sent < n) {
             ssize_t k = send(fd, (const char *)buf + sent, n - sent, MSG_NOSIGNAL);
+            if (k < 0 && errno == EINTR) continue; /* Mono's collector interrupts calls with signals */
             if (k <= 0) break;
             sent += k;
         }
@@ -92,8 +93,11 @@ int ReadPrinter(void *h, void *buf, int n, int *nread)
     fd = connection(p);
     if (fd >= 0) {
         struct pollfd pf = { fd, POLLIN, 0 };
-        while (got < n && poll(&pf, 1, wait) > 0) {
+        int r;
+        while (got < n && ((r = poll(&pf, 1, wait)) > 0 || (r < 0 && errno == EINTR))) {
+            if (r < 0) continue;
             ssize_t k = recv(fd, (char *)buf + got, n - got, 0);
+            if (k < 0 && errno == EINTR) continue;
             if (k <= 0) { close(fd); p->fd = -1; break; }
             got += k;
             wait = 50;
