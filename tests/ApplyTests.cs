@@ -28,7 +28,7 @@ namespace ColumbiaToolbox.Tests
                 Button apply = t.Control<Button>("buttonApply");
                 apply.Enabled = true;
                 t.Raise("buttonApply_Click");
-                Assert.Equal("SERVICE UPDATE\n", t.HandledLog());
+                Assert.Equal("SERVICE UPDATE\n", t.Settle());
                 Assert.Equal("12", t.Printer.Get("INKHORIPRINTOFFSET"));
                 Assert.False(apply.Enabled);
             }
@@ -40,7 +40,7 @@ namespace ColumbiaToolbox.Tests
             using (Toolbox t = WithInkEdited())
             {
                 RaiseExit(t, "buttonOK_Click");
-                Assert.Equal("SERVICE UPDATE\n", t.HandledLog());
+                Assert.Equal("SERVICE UPDATE\n", t.Settle());
                 Assert.Equal("20", t.Printer.Get("INKHORIPRINTOFFSET"));
             }
         }
@@ -52,7 +52,7 @@ namespace ColumbiaToolbox.Tests
             {
                 t.Raise("buttonApply_Click");
                 RaiseExit(t, "buttonOK_Click");
-                Assert.Equal("SERVICE UPDATE\n", t.HandledLog());
+                Assert.Equal("SERVICE UPDATE\n", t.Settle());
             }
         }
 
@@ -62,7 +62,7 @@ namespace ColumbiaToolbox.Tests
             using (Toolbox t = WithInkEdited())
             {
                 RaiseExit(t, "buttonCancel_Click");
-                Assert.Equal("", t.HandledLog());
+                Assert.Equal("", t.Settle());
                 Assert.Equal("12", t.Printer.Get("INKHORIPRINTOFFSET"));
             }
         }

@@ -43,12 +43,6 @@ namespace ColumbiaToolbox.Tests
             return Path.Combine(t.Dir, "card", "RenreVo", path);
         }
 
-        /// <summary>Waits until the printer has taken in all that was sent before: a reply comes only after it.</summary>
-        internal static void Settle(Toolbox t)
-        {
-            t.Call("DINQUIRE", "MODEL");
-        }
-
         [Fact]
         public void ListingTheFolderFillsTheFileChoice()
         {
@@ -80,7 +74,7 @@ namespace ColumbiaToolbox.Tests
                 File.WriteAllBytes(local, new byte[] { 0, 1, 255, 13, 10, 27 });
                 t.OnDialog(f => FileDialogs.Pick(f, local));
                 t.Raise("buttonCopy_Click");
-                Settle(t);
+                t.Settle();
                 Assert.Equal(File.ReadAllBytes(local), File.ReadAllBytes(Card(t, "song.bin")));
             }
         }
@@ -120,7 +114,7 @@ namespace ColumbiaToolbox.Tests
             {
                 t.SetText("comboFileSelection", "readme.txt TYPE=FILE SIZE=34");
                 t.Raise("buttonDelete_Click");
-                Settle(t);
+                t.Settle();
                 Assert.False(File.Exists(Card(t, "readme.txt")));
                 Assert.True(File.Exists(Card(t, "test.prn")));
             }
@@ -135,7 +129,7 @@ namespace ColumbiaToolbox.Tests
                 ComboBox files = t.Control<ComboBox>("comboFileSelection");
                 files.SelectedItem = files.Items.Cast<string>().First(s => s.StartsWith("test.prn"));
                 t.Raise("buttonPrintFile_Click");
-                Settle(t);
+                t.Settle();
                 Assert.Equal("/RenreVo/test.prn", t.Printer.Get("TEMPFILE"));
             }
         }
@@ -158,7 +152,7 @@ namespace ColumbiaToolbox.Tests
 
                 t.OnDialog(f => FileDialogs.Pick(f, prn));
                 t.Raise("buttonAudioWrite_Click");
-                Settle(t);
+                t.Settle();
                 Assert.Equal("RIFF a", File.ReadAllText(Card(t, "Audio/de_DE/a.wav")));
                 Assert.Equal("RIFF bb", File.ReadAllText(Card(t, "Audio/de_DE/b.wav")));
                 Assert.Equal("de_DE", t.Printer.Get("LANGUAGE"));
@@ -191,7 +185,7 @@ namespace ColumbiaToolbox.Tests
                 File.WriteAllText(firmware, "COLUMBIA FIRMWARE 3.3.0");
                 t.OnDialog(f => FileDialogs.Pick(f, firmware));
                 t.Raise("buttonUpdateFirmware_Click");
-                Settle(t);
+                t.Settle();
                 Assert.Contains("PRINT 23 bytes: COLUMBIA FIRMWARE 3.3.0", t.Printer.Log);
             }
         }

@@ -31,7 +31,7 @@ namespace ColumbiaToolbox.Tests
                 t.SetText("textBoxInkHoriOffset", "7");
                 t.SetText("textBoxInkVertOffset", "-12");
                 t.Raise("buttonApply_Click");
-                Assert.EndsWith("SERVICE UPDATE\n", t.HandledLog());
+                Assert.EndsWith("SERVICE UPDATE\n", t.Settle());
                 Assert.Equal("7", t.Printer.Get("INKHORIPRINTOFFSET"));
                 Assert.Equal("-12", t.Printer.Get("INKVERTPRINTOFFSET"));
                 Assert.Equal("-3", t.Printer.Get("INKMCOLUMNOFFSET"));
@@ -46,7 +46,7 @@ namespace ColumbiaToolbox.Tests
                 t.Raise("tabPageInk_Enter");
                 t.SetText("textBoxInkSerialNumber", "IK9999999");
                 t.Raise("button4_Click");
-                t.HandledLog();
+                t.Settle();
                 Assert.Equal("IK0012345", t.Printer.Get("INKSERIALNUMBER"));
             }
         }
@@ -59,7 +59,7 @@ namespace ColumbiaToolbox.Tests
             using (Toolbox t = new Toolbox().Connected())
             {
                 t.Raise(handler);
-                string log = t.HandledLog();
+                string log = t.Settle();
                 Assert.StartsWith("PRINT ", log);
                 Assert.Contains(title, log);
                 Assert.Contains(text, log);

@@ -37,7 +37,7 @@ namespace ColumbiaToolbox.Tests
                 t.Control<ComboBox>("comboBrailleSpacing").SelectedIndex = 3;
                 Assert.True(t.Control<Button>("buttonApply").Enabled);
                 t.Raise("buttonApply_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Equal(new[] { "15", "BEST", "8", "LIGHTBRAILLE", "MICROBRAILLE" },
                     new[] { "TOPMARGIN", "QUALITY", "BRAILLEDOTS", "MEDIATYPE", "SPACING" }.Select(t.Printer.Get));
                 // The table, sent without its extension, would show up here.
@@ -57,7 +57,7 @@ namespace ColumbiaToolbox.Tests
                     t.Control<ComboBox>("comboPaperSize").SelectedItem = size;
                     Assert.Equal(new[] { width, height }, new[] { t.Text("textFormWidth"), t.Text("textFormHeight") });
                     t.Raise("buttonApply_Click");
-                    SpoolerSync.Settle(t);
+                    t.Settle();
                     Assert.Equal(new[] { w720, h720 }, new[] { t.Printer.Get("PAPERWIDTH"), t.Printer.Get("PAPERLENGTH") });
                 }
                 Choose("A4", "8.30 \"", "11.70 \"", "5976", "8424");
@@ -86,7 +86,7 @@ namespace ColumbiaToolbox.Tests
                 Assert.Equal(new[] { "english.bct", "german.bct", "mit.bin" }, listed);
                 Assert.Equal("german.bct", t.Text("textTable"));
                 t.Raise("buttonApply_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Equal("german", t.Printer.Get("BRAILLETABLE"));
             }
         }

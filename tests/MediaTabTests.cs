@@ -52,7 +52,7 @@ namespace ColumbiaToolbox.Tests
                     return true;
                 });
                 t.Raise("buttonMediaForce_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Matches(@"^PRINT \d+ bytes: .*MEDIA CALIBRATION Light Braille Paper MINF=40 MAXF=71 MINB=51 MAXB=91", t.Printer.Log);
                 Assert.Equal(new[] { "40", "71", "51", "91" }, Keys(1).Select(t.Printer.Get));
                 Assert.Equal(new[] { "40", "71", "51", "91" }, Shown(t));
@@ -72,7 +72,7 @@ namespace ColumbiaToolbox.Tests
                 t.SetText("textMediaMaxBack", "99");
                 t.Raise("tabMedia_Changed");
                 t.Raise("buttonApply_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Equal(new[] { "41", "81", "61", "99" }, Keys(m).Select(t.Printer.Get));
                 Assert.Equal(new[] { "30", "70", "50", "90" }, Keys(0).Select(t.Printer.Get));
             }

@@ -1,25 +1,9 @@
 using System.Linq;
 using System.Windows.Forms;
-using Print1;
 using Xunit;
 
 namespace ColumbiaToolbox.Tests
 {
-    static class SpoolerSync
-    {
-        /// <summary>Returns once the printer has handled what the form sent before through the spooler.</summary>
-        public static void Settle(Toolbox t)
-        {
-            string printer = t.Control<ComboBox>("comboPrinters").SelectedItem.ToString();
-            RawPrinterHelper.SendStringToPrinter(printer, "\x1b%-12345X@PJL ECHO SETTLED\r\n");
-            string reply = "";
-            for (int n = 0; n < 10 && !reply.Contains("SETTLED"); n++)
-            {
-                reply += RawPrinterHelper.GetStringFromPrinter(printer);
-            }
-        }
-    }
-
     public class NetworkTabTests
     {
         static readonly string[] Addresses = { "textBoxIPAddress", "textBoxSubnetMask", "textBoxGateway" };
@@ -51,7 +35,7 @@ namespace ColumbiaToolbox.Tests
                 t.Raise("textBoxIPAddress_Leave");
                 Assert.True(t.Control<Button>("buttonIpAddrApply").Enabled);
                 t.Raise("buttonIpAddrApply_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Equal(new[] { "OFF", "127.0.0.5", "255.255.0.0", "127.0.0.9" },
                     new[] { "DHCP", "IPADDRESS", "SUBNET", "GATEWAY" }.Select(t.Printer.Get));
                 t.Raise("tabNetwork_Enter");
@@ -68,7 +52,7 @@ namespace ColumbiaToolbox.Tests
                 t.Raise("tabNetwork_Enter");
                 t.SetText("textBoxMacAddress", "02:00:00:00:00:99");
                 t.Raise("buttonSetMAC_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Equal("02:00:00:00:00:01", t.Printer.Get("MACPHY"));
             }
         }

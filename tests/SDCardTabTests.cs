@@ -82,7 +82,7 @@ namespace ColumbiaToolbox.Tests
                 Open(t, t.Control<TreeView>("treeView1").Nodes, "Tables");
                 t.OnDialog(f => FileDialogs.Pick(f, local));
                 t.Raise("buttonCopyTo_Click");
-                FilesTabTests.Settle(t);
+                t.Settle();
                 Assert.Equal(File.ReadAllText(local), File.ReadAllText(FilesTabTests.Card(t, "Tables/french.bct")));
             }
         }
@@ -97,7 +97,7 @@ namespace ColumbiaToolbox.Tests
                 _ = files.Handle; // Mono keeps a selection only once the list has its window
                 files.Items.Cast<ListViewItem>().First(i => i.Text == "mit.bin").Selected = true;
                 t.Raise("buttonDeleteFile_Click");
-                FilesTabTests.Settle(t);
+                t.Settle();
                 Assert.False(File.Exists(FilesTabTests.Card(t, "Tables/mit.bin")));
                 Assert.True(File.Exists(FilesTabTests.Card(t, "Tables/german.bct")));
             }

@@ -6,16 +6,6 @@ using Xunit;
 
 namespace ColumbiaToolbox.Tests
 {
-    static class PrinterLog
-    {
-        /// <summary>The printer's log once it has handled all that was sent (a USB reply comes after them).</summary>
-        public static string HandledLog(this Toolbox t)
-        {
-            t.Call("DINQUIRE", "MODEL");
-            return t.Printer.Log;
-        }
-    }
-
     public class ServiceTabTests
     {
         [Fact]
@@ -105,7 +95,7 @@ namespace ColumbiaToolbox.Tests
                 t.Raise("buttonTestPage_Click");
                 t.Raise("buttonTestPage1_Click");
                 t.Raise("buttonLifeTest_Click");
-                Assert.Equal("SERVICE BEEP\nSERVICE TESTPAGE\nSERVICE TESTPAGE\nSERVICE WEARIN\n", t.HandledLog());
+                Assert.Equal("SERVICE BEEP\nSERVICE TESTPAGE\nSERVICE TESTPAGE\nSERVICE WEARIN\n", t.Settle());
             }
         }
 
@@ -139,7 +129,7 @@ namespace ColumbiaToolbox.Tests
                 string usage = Path.Combine(t.Dir, "card", "RenreVo", "Config", "usage.log");
                 Assert.True(File.Exists(usage));
                 t.Raise("buttonResetUsage_Click");
-                Assert.Equal("FSDELETE /Renrevo/Config/usage.log\nSERVICE FIRMWARE\n", t.HandledLog());
+                Assert.Equal("FSDELETE /Renrevo/Config/usage.log\nSERVICE FIRMWARE\n", t.Settle());
                 Assert.False(File.Exists(usage));
             }
         }

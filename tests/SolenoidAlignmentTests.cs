@@ -30,7 +30,7 @@ namespace ColumbiaToolbox.Tests
                 t.SetText("textSolenoid12", typed);
                 Assert.True(t.Control<Button>("buttonApply").Enabled);
                 t.Raise("buttonApply_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Equal(stored, t.Printer.Get("SOLFORCE12"));
                 Assert.Equal("7", t.Printer.Get("SOLFORCE03"));
             }
@@ -43,7 +43,7 @@ namespace ColumbiaToolbox.Tests
             {
                 t.Raise("buttonSolenoidCalibFront_Click");
                 t.Raise("buttonSolenoidCalibBack_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Equal("SERVICE SOLENOIDCALIBFRONT\nSERVICE SOLENOIDCALIBBACK\n", t.Printer.Log);
             }
         }
@@ -103,7 +103,7 @@ namespace ColumbiaToolbox.Tests
                 t.Raise("buttonInterpoint_Click");
                 t.Raise("buttonInterpointVerify_Click");
                 t.Raise("button3_Click");
-                SpoolerSync.Settle(t);
+                t.Settle();
                 Assert.Equal("SERVICE INTERPOINTCALIB\nSERVICE INTERPOINTVERIFY\nSERVICE SKEWVERIFY\n", t.Printer.Log);
             }
         }

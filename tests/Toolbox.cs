@@ -69,6 +69,22 @@ namespace ColumbiaToolbox.Tests
             return this;
         }
 
+        /// <summary>
+        /// Waits until the printer has handled all that the form sent before through the spooler
+        /// (its echo comes after them on the same connection), and returns the printer's log.
+        /// </summary>
+        public string Settle()
+        {
+            string printer = Control<ComboBox>("comboPrinters").SelectedItem.ToString();
+            RawPrinterHelper.SendStringToPrinter(printer, "\x1b%-12345X@PJL ECHO SETTLED\r\n");
+            string reply = "";
+            for (int n = 0; n < 10 && !reply.Contains("SETTLED"); n++)
+            {
+                reply += RawPrinterHelper.GetStringFromPrinter(printer);
+            }
+            return Printer.Log;
+        }
+
         public T Control<T>(string name) where T : Control
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
