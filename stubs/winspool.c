@@ -14,7 +14,6 @@
 typedef struct { char *pPrinterName, *pPortName; unsigned Attributes, DeviceNotSelectedTimeout, TransmissionRetryTimeout; } PRINTER_INFO_5;
 
 static pthread_mutex_t mu = PTHREAD_MUTEX_INITIALIZER;
-static int jobs;
 
 /* A handle is the printer's place in the list plus one. */
 static printer_t *get(void *h) { intptr_t i = (intptr_t)h; return i >= 1 && i <= count ? &printers[i - 1] : NULL; }
@@ -53,7 +52,8 @@ int OpenPrinterA(const char *name, void **phPrinter, void *pDefault)
 }
 
 int ClosePrinter(void *h) { return get(h) != NULL; }
-int StartDocPrinterA(void *h, int level, void *docInfo) { (void)level; (void)docInfo; return get(h) ? __sync_add_and_fetch(&jobs, 1) : 0; }
+/* Returns 1, not a running job id: the toolbox reads the result as a bool, which Mono takes from its low byte. */
+int StartDocPrinterA(void *h, int level, void *docInfo) { (void)level; (void)docInfo; return get(h) != NULL; }
 int EndDocPrinter(void *h) { return get(h) != NULL; }
 int StartPagePrinter(void *h) { return get(h) != NULL; }
 int EndPagePrinter(void *h) { return get(h) != NULL; }
