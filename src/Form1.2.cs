@@ -642,9 +642,13 @@ namespace Print1
             TextBox[] solenoidTextFrontBottom = new TextBox[] {
                 textSolenoid06, textSolenoid07, textSolenoid08, textSolenoid09,
                 textSolenoid10, textSolenoid11, textSolenoid12 };
+            double dValue;
+            // A box that holds no number is left out, so the printer keeps that solenoid's value.
             for (int i = 0; i < 6; i++)
             {
-                temp = (int)Convert.ToDouble(solenoidTextFrontTop[i].Text);
+                if (!double.TryParse(solenoidTextFrontTop[i].Text, out dValue))
+                    continue;
+                temp = (int)dValue;
                 // Values outside 0..20 are sent as MAX_SOLENOID instead.
                 if ( temp < 0 || temp > 20 )
                     temp = MAX_SOLENOID;
@@ -653,7 +657,9 @@ namespace Print1
             }
             for (int i = 6; i < 13; i++)
             {
-                temp = (int)Convert.ToDouble(solenoidTextFrontBottom[i - 6].Text);
+                if (!double.TryParse(solenoidTextFrontBottom[i - 6].Text, out dValue))
+                    continue;
+                temp = (int)dValue;
                 if (temp < 0 || temp > 20)
                     temp = MAX_SOLENOID;
                 s += "@PJL DEFAULT SOLFORCE" + String.Format("{0:D2}", i) + "=" + temp + "\r\n";

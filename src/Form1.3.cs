@@ -57,19 +57,19 @@ namespace Print1
                         else if (szLine.Contains("INKCCOLUMNOFFSET"))
                         {
                             textBoxCColOffset.Text = "" + SafeAtoi(szLine);
-                            textBoxTearOffset.Tag = szLine;
+                            textBoxCColOffset.Tag = szLine;
                             iRemaining--;
                         }
                         else if (szLine.Contains("INKMCOLUMNOFFSET"))
                         {
                             textBoxMColOffset.Text = "" + SafeAtoi(szLine);
-                            textBoxTearOffset.Tag = szLine;
+                            textBoxMColOffset.Tag = szLine;
                             iRemaining--;
                         }
                         else if (szLine.Contains("INKYCOLUMNOFFSET"))
                         {
                             textBoxYColOffset.Text = "" + SafeAtoi(szLine);
-                            textBoxTearOffset.Tag = szLine;
+                            textBoxYColOffset.Tag = szLine;
                             iRemaining--;
                         }
                         else if (szLine.Contains("INKSERIALNUMBER"))
@@ -868,9 +868,9 @@ namespace Print1
                 }
 
                 // The buffer holds every file's bytes plus 256 bytes per file for its FSDOWNLOAD
-                // header, and the opening and closing commands must fit in that margin too.
-                // Example: 3 files of 1000 bytes give 3768 bytes.
-                byte[] data = new byte[Count + szFiles.Length * 256];
+                // header and 256 more for the opening and closing commands, so a folder without
+                // files still has room for them. Example: 3 files of 1000 bytes give 4024 bytes.
+                byte[] data = new byte[Count + (szFiles.Length + 1) * 256];
                 int i=0;
 
                 string szMessage = "\x1b%-12345X" + "@PJL SERVICE BEEP\n"  + "@PJL DEFAULT LANGUAGE=" + szLanguage + "\n";
@@ -899,6 +899,7 @@ namespace Print1
                     {
                         data[i++] = br.ReadByte();
                     }
+                    br.Close();
                 }
 
                 szMessage = "\x1b%-12345X" + "@PJL SERVICE BEEP\n" ;
@@ -1071,7 +1072,7 @@ namespace Print1
             }
 
             // Each read is clipped to the bytes still owed; a read larger than needed sets bRetVal
-            // false, and a negative read count ends the loop early.
+            // false, and a read of zero or less (the printer sent nothing more) ends the loop early.
             while (iLen > 0)
             {
                 iRetLen = RawPrinterHelper.GetBytesFromPrinter(szPrinterName, localData);
@@ -1089,7 +1090,7 @@ namespace Print1
                 }
 
 
-                if (uSendLen < 0)
+                if (uSendLen <= 0)
                 {
                     break;
                 }
@@ -1126,7 +1127,10 @@ namespace Print1
 
         private void buttonSkewCalibration_Click(object sender, EventArgs e)
         {
-            double dBestSkew = Convert.ToDouble(textBestSkew.Text);
+            double dBestSkew;
+            // A best skew that is not a number sends nothing.
+            if (!double.TryParse(textBestSkew.Text, out dBestSkew))
+                return;
             int ThreePointFiveThou = 250;
 
             // Each unit that the best-skew reading is above or below 7 moves the setting by 18,

@@ -1,6 +1,11 @@
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -95,6 +100,39 @@ namespace ColumbiaToolbox.Tests
         }
 
         [Fact]
+        public void ReceivingEndsWhenThePrinterStopsSendingBeforeTheEnd()
+        {
+            using (Toolbox t = new Toolbox(printerOn: false))
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                // A printer that promises 20 bytes, sends 8 and then stays silent until the test ends.
+                TcpListener printer = new TcpListener(IPAddress.Loopback, 9100);
+                printer.Start();
+                Task silent = Task.Run(() =>
+                {
+                    using (Socket s = printer.AcceptSocket())
+                    {
+                        string request = "";
+                        byte[] buffer = new byte[4096];
+                        while (!request.Contains("FSUPLOAD")) request += Encoding.ASCII.GetString(buffer, 0, s.Receive(buffer));
+                        s.Send(Encoding.ASCII.GetBytes("@PJL FSUPLOAD NAME=\"/RenreVo/brief.txt\" SIZE=20\r\nDear rea"));
+                        done.Wait(20000);
+                    }
+                    printer.Stop();
+                });
+                t.SetText("comboFileSelection", "brief.txt");
+                string saved = Path.Combine(t.Dir, "brief.txt");
+                t.OnDialog(f => FileDialogs.Pick(f, saved));
+                t.Raise("buttonUpload_Click");
+                bool returnedWhileSilent = !silent.IsCompleted;
+                done.Set();
+                silent.Wait();
+                Assert.True(returnedWhileSilent);
+                Assert.Equal("Dear rea", File.ReadAllText(saved));
+            }
+        }
+
+        [Fact]
         public void ReceivingAMissingFileShowsTheError()
         {
             using (Toolbox t = new Toolbox().Connected())
@@ -149,6 +187,9 @@ namespace ColumbiaToolbox.Tests
                 Assert.StartsWith("\x1b%-12345X@PJL SERVICE BEEP\n@PJL DEFAULT LANGUAGE=de_DE\n", made);
                 Assert.Contains("@PJL FSDOWNLOAD SIZE=6 NAME=\"/RenreVo/Audio/de_DE/a.wav\"\nRIFF a\x1b", made);
                 Assert.Contains("@PJL FSDOWNLOAD SIZE=7 NAME=\"/RenreVo/Audio/de_DE/b.wav\"\nRIFF bb\x1b", made);
+                // The sounds are closed again: each can be opened alone.
+                new FileStream(Path.Combine(folder, "a.wav"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+                new FileStream(Path.Combine(folder, "b.wav"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
 
                 t.OnDialog(f => FileDialogs.Pick(f, prn));
                 t.Raise("buttonAudioWrite_Click");
@@ -156,6 +197,19 @@ namespace ColumbiaToolbox.Tests
                 Assert.Equal("RIFF a", File.ReadAllText(Card(t, "Audio/de_DE/a.wav")));
                 Assert.Equal("RIFF bb", File.ReadAllText(Card(t, "Audio/de_DE/b.wav")));
                 Assert.Equal("de_DE", t.Printer.Get("LANGUAGE"));
+            }
+        }
+
+        [Fact]
+        public void AnEmptyAudioFolderMakesAPrnThatOnlySetsTheLanguage()
+        {
+            using (Toolbox t = new Toolbox().Connected())
+            {
+                string folder = Path.Combine(t.Dir, "fr_FR"), prn = Path.Combine(t.Dir, "audio.prn");
+                Directory.CreateDirectory(folder);
+                t.OnDialog(f => { FileDialogs.PickFolder(f, folder); return FileDialogs.Pick(f, prn); });
+                t.Raise("buttonAudio_Click");
+                Assert.Equal("\x1b%-12345X@PJL SERVICE BEEP\n@PJL DEFAULT LANGUAGE=fr_FR\n\x1b%-12345X@PJL SERVICE BEEP\n", File.ReadAllText(prn));
             }
         }
 

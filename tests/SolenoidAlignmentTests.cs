@@ -37,6 +37,21 @@ namespace ColumbiaToolbox.Tests
         }
 
         [Fact]
+        public void ApplyLeavesOutABoxThatHoldsNoNumber()
+        {
+            using (Toolbox t = new Toolbox().Connected())
+            {
+                t.Raise("tabSolenoids_Enter");
+                t.SetText("textSolenoid03", "");
+                t.SetText("textSolenoid07", "strong");
+                t.SetText("textSolenoid12", "19");
+                t.Raise("buttonApply_Click");
+                t.Settle();
+                Assert.Equal(new[] { "7", "11", "19" }, new[] { "03", "07", "12" }.Select(n => t.Printer.Get("SOLFORCE" + n)));
+            }
+        }
+
+        [Fact]
         public void CalibrationPagesArePrinted()
         {
             using (Toolbox t = new Toolbox().Connected())
@@ -92,6 +107,18 @@ namespace ColumbiaToolbox.Tests
                 Assert.Equal("SERVICE SKEW\n", t.Printer.Log);
                 Assert.Equal("277", t.Printer.Get("SKEW"));
                 Assert.Equal("277", t.Text("textSkew"));
+            }
+        }
+
+        [Fact]
+        public void AnEmptyBestSkewStoresNoSkew()
+        {
+            using (Toolbox t = new Toolbox().Connected())
+            {
+                t.SetText("textBestSkew", "");
+                t.Raise("buttonSkewCalibration_Click");
+                t.Settle();
+                Assert.Equal("250", t.Printer.Get("SKEW"));
             }
         }
 
