@@ -808,6 +808,7 @@ namespace Print1
             tableForm.Icon = Icon;
             tableForm.ShowDialog();
             textTable.Text = tableForm.TableText();
+            tableForm.Dispose();
 
         }
         /// <summary>
@@ -1034,6 +1035,7 @@ namespace Print1
                 minb = calform.mediaMinB;
                 maxb = calform.mediaMaxB;
             }
+            calform.Dispose();
             return dialogResult;
         }
 
@@ -1050,6 +1052,7 @@ namespace Print1
                 // time.
                 RegistryKey rkey = tt.CreateSubKey(@"SOFTWARE\RenreVo\ColumbiaColorInkToolbox");
                 rkey.SetValue("CurrentPrinter", szPrinterName, RegistryValueKind.String);
+                rkey.Close();
             }
             catch {  };
         }

@@ -315,7 +315,7 @@ namespace Print1
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(582, 447);
             this.tabControl1.TabIndex = 1;
-            this.tabControl1.Enter += new System.EventHandler(this.tabMain_Enter);
+            this.tabMain.Enter += new System.EventHandler(this.tabMain_Enter);
             // 
             // tabMain
             // 
@@ -1833,7 +1833,7 @@ namespace Print1
             this.label68.Name = "label68";
             this.label68.Size = new System.Drawing.Size(256, 13);
             this.label68.TabIndex = 48;
-            this.label68.Text = "Enter best aligned square number\\nbetween 1 and 7";
+            this.label68.Text = "Enter best aligned square number\nbetween 1 and 7";
             // 
             // textInterpointOffset
             // 

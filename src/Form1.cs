@@ -144,7 +144,9 @@ namespace Print1 {
 					comboPrinters.SelectedIndex = 0;
 					sPrinter = comboPrinters.SelectedItem.ToString();
 					try {
-						regKey.CreateSubKey("SOFTWARE\\RenreVo\\ColumbiaColorInkToolbox").SetValue("CurrentPrinter", sPrinter, RegistryValueKind.String);
+						RegistryKey rkey = regKey.CreateSubKey("SOFTWARE\\RenreVo\\ColumbiaColorInkToolbox");
+						rkey.SetValue("CurrentPrinter", sPrinter, RegistryValueKind.String);
+						rkey.Close();
 					} catch { }
 				}else{
 					comboPrinters.SelectedItem = sPrinter;
@@ -209,20 +211,26 @@ namespace Print1 {
 
 		private int SendStringToNetwork(string sPJL)
 		{
-			Socket s;
+			Socket s = null;
 			try {
 				s = new Socket(SocketType.Stream, ProtocolType.Tcp);
 				s.Connect("172.20.20.37", 9100);
 			}
 			catch (Exception) {
+				if (s != null) s.Close();
 				return 0;
 			}
 			if (!s.IsBound) {
+				s.Close();
 				return 0;
 			}
 			// Returns 0 when the connection fails, otherwise the number of bytes that were sent.
-			int iNumBytes = s.Send(Encoding.ASCII.GetBytes(sPJL));
-			s.Close();
+			int iNumBytes;
+			try {
+				iNumBytes = s.Send(Encoding.ASCII.GetBytes(sPJL));
+			} finally {
+				s.Close();
+			}
 			return iNumBytes;
 		}
 
@@ -268,7 +276,7 @@ namespace Print1 {
 
 			buttonSkewCalibration.Enabled = true;
 		
-			this.Text += " MR";// Main Ready		
+			if (!this.Text.EndsWith(" MR")) this.Text += " MR";// Main Ready		
 
 			if(comboPrinters.Items.Count<=0){
 				textBoxUstatus.Text = "no printer set";
@@ -302,7 +310,9 @@ namespace Print1 {
 					comboPrinters.SelectedItem = szPrinterName;
 					RegistryKey regKey = Registry.CurrentUser;
 					try {
-						regKey.CreateSubKey("SOFTWARE\\RenreVo\\ColumbiaColorInkToolbox").SetValue("CurrentPrinter", szPrinterName, RegistryValueKind.String);
+						RegistryKey rkey = regKey.CreateSubKey("SOFTWARE\\RenreVo\\ColumbiaColorInkToolbox");
+						rkey.SetValue("CurrentPrinter", szPrinterName, RegistryValueKind.String);
+						rkey.Close();
 					} catch { }
 				}
 				if(dr == DialogResult.Cancel){
