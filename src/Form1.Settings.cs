@@ -1059,7 +1059,7 @@ namespace Print1
 
         private void comboPaperSize_Changed(object sender, EventArgs e)
         {
-            foreach (foo f in fooPaperSizes)
+            foreach (PaperFormat f in paperFormats)
             {
                 // The last item is the custom size and keeps the typed width and height.
                 if (comboPaperSize.SelectedIndex == (comboPaperSize.Items.Count - 1))

@@ -80,20 +80,20 @@ namespace Print1 {
 		const int PJL_DELAY = 333;
 		decimal dPrintSkew;
 
-		public readonly foo[] fooPaperSizes = new foo[]{
-			new foo( "A5", new Point( 116, 166 )),
-			new foo( "A4", new Point( 166, 234 )),
-			new foo( "B5 (JIS)", new Point( 144, 202 )),
-			new foo( "Letter", new Point( 170, 220 )),
-			new foo( "Executive", new Point( 146, 210 )),
-			new foo( "Legal", new Point( 170, 280 )),
-			new foo( "Legal 13", new Point( 170, 260 )),
-			new foo( "Legal 13.5", new Point( 170, 270 )),
-			new foo( "German Std Fanfold", new Point( 166, 240 )),
-			new foo( "8 x 11 in (JIS)", new Point( 140, 220 )),
-			new foo( "8 x 13 in", new Point( 160, 260 )),
-			new foo( "11.5 x 11 in", new Point( 230, 220 )),
-			new foo( "Custom Size", new Point( 0, 0 ))
+		public readonly PaperFormat[] paperFormats = new PaperFormat[]{
+			new PaperFormat( "A5", new Point( 116, 166 )),
+			new PaperFormat( "A4", new Point( 166, 234 )),
+			new PaperFormat( "B5 (JIS)", new Point( 144, 202 )),
+			new PaperFormat( "Letter", new Point( 170, 220 )),
+			new PaperFormat( "Executive", new Point( 146, 210 )),
+			new PaperFormat( "Legal", new Point( 170, 280 )),
+			new PaperFormat( "Legal 13", new Point( 170, 260 )),
+			new PaperFormat( "Legal 13.5", new Point( 170, 270 )),
+			new PaperFormat( "German Std Fanfold", new Point( 166, 240 )),
+			new PaperFormat( "8 x 11 in (JIS)", new Point( 140, 220 )),
+			new PaperFormat( "8 x 13 in", new Point( 160, 260 )),
+			new PaperFormat( "11.5 x 11 in", new Point( 230, 220 )),
+			new PaperFormat( "Custom Size", new Point( 0, 0 ))
 		};
 
 		public Form1() {
@@ -186,7 +186,7 @@ namespace Print1 {
 
 			// Items are appended on every call. This runs only once because haveInfoLegacy guards
 			// the caller.
-			foreach (foo f in fooPaperSizes){
+			foreach (PaperFormat f in paperFormats){
 				comboPaperSize.Items.Add(f.szId);
 			}
 			setComboPaperSize( iFormWidth/720.0, iFormHeight/720.0 );
@@ -200,12 +200,12 @@ namespace Print1 {
 			int wmax = (int)(w * 20) + 1;
 			int hmin = (int)(h * 20) - 1;
 			int hmax = (int)(h * 20) + 1;
-			foreach( foo f in fooPaperSizes )
+			foreach( PaperFormat f in paperFormats )
 				if( f.pt.X >= wmin && f.pt.X <= wmax && f.pt.Y >= hmin && f.pt.Y <= hmax ) {
 					comboPaperSize.SelectedItem = f.szId;
 					return;
 				}
-			// Falls back to the last entry, so "Custom Size" has to stay last in fooPaperSizes.
+			// Falls back to the last entry, so "Custom Size" has to stay last in paperFormats.
 			comboPaperSize.SelectedIndex = comboPaperSize.Items.Count - 1;
 		}
 
@@ -249,9 +249,9 @@ namespace Print1 {
 					if (s.Length > 0) {
 						// Split removes the '@' separators, so it is put back before matching a
 						// needle that begins with "@PJL".
-						foreach(string foo  in s.Split('@')){
-							if (("@"+foo).Contains(needle)) {
-								return("@"+foo).Replace("\r", "").Replace("\f", ""); ;
+						foreach(string block in s.Split('@')){
+							if (("@"+block).Contains(needle)) {
+								return("@"+block).Replace("\r", "").Replace("\f", "");
 							}
 						}
 					}

@@ -162,7 +162,7 @@ namespace ColumbiaToolbox.Tests
             using (Toolbox t = Off())
             {
                 ComboBox sizes = t.Control<ComboBox>("comboPaperSize");
-                sizes.Items.AddRange(t.Form.fooPaperSizes.Select(f => (object)f.szId).ToArray());
+                sizes.Items.AddRange(t.Form.paperFormats.Select(f => (object)f.szId).ToArray());
                 t.SetText("textFormWidth", "typed");
                 t.SetText("textFormHeight", "typed");
                 t.Call("setComboPaperSize", width / 720.0, height / 720.0);
