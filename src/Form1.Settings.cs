@@ -1159,7 +1159,7 @@ namespace Print1
 
         public static int SafeAtoi(string s)
         {
-            return Form2.SafeAtoi(s);
+            return NumberParser.SafeAtoi(s);
         }
     }
 }

@@ -2,7 +2,7 @@ using System.Text.RegularExpressions;
 
 namespace ColumbiaToolbox
 {
-    public static class Form2
+    public static class NumberParser
     {
         /// <summary>
         /// The first number in the text with its sign: "[8 LISTED]" gives 8 and
