@@ -982,10 +982,9 @@ namespace Print1
             String[] firstSplit = comboFileSelection.Text.Split(' ');
             string szFSUPloadCommand = "\x1b%-12345X" + "@PJL FSUPLOAD NAME=\"" + FilesGetDir() +firstSplit[0] + "\"\n";
             RawPrinterHelper.SendStringToPrinter(szPrinterName, szFSUPloadCommand);
-            // The subtraction uses MAX_SOLENOID as a character count; the offset it produces is
-            // where the reply parsing below starts to read the echoed command, so changing that
-            // constant also moves the parse point.
-            int FSUPLOADLength = szFSUPloadCommand.Length - MAX_SOLENOID;
+            // The printer echoes the command without its 9-character UEL and its newline, and the
+            // reply parsing below reads the SIZE that follows that echo.
+            int FSUPLOADLength = szFSUPloadCommand.Length - 10;
 
             // parse returned response that contains file length
             string szRetVal = "";

@@ -505,8 +505,7 @@ namespace Print1 {
 			if (i == 7) return "CUSTOM8";
 			if (i == 8) return "CUSTOM9";
 			if (i == 9) return "CUSTOM10";
-			// MAX_SOLENOID is 10 here, so this is the combo index for CUSTOM11.
-			if (i == MAX_SOLENOID) return "CUSTOM11";
+			if (i == 10) return "CUSTOM11";
 			if (i == 11) return "CUSTOM12";
 			if (i == 12) return "CUSTOM13";
 			if (i == 13) return "CUSTOM14";
@@ -528,7 +527,7 @@ namespace Print1 {
 			if (mt.ToUpper().Contains("CUSTOM8")) return 7;
 			if (mt.ToUpper().Contains("CUSTOM9")) return 8;
 			if (mt.ToUpper().Contains("CUSTOM10")) return 9;
-			if (mt.ToUpper().Contains("CUSTOM11")) return MAX_SOLENOID;
+			if (mt.ToUpper().Contains("CUSTOM11")) return 10;
 			if (mt.ToUpper().Contains("CUSTOM12")) return 11;
 			if (mt.ToUpper().Contains("CUSTOM13")) return 12;
 			if (mt.ToUpper().Contains("CUSTOM14")) return 13;
@@ -549,10 +548,10 @@ namespace Print1 {
 			foreach (char c in s)
 			{
 				if (c >= '0' && c <= '9'){
-					// Each digit shifts the total one decimal place, since MAX_SOLENOID is 10
-					// here. For example "12a3" gives 123, and "-5" gives 5. The arithmetic is
-					// unchecked, so very long digit runs wrap around rather than throw.
-					number = number * MAX_SOLENOID + (c - '0');
+					// Each digit shifts the total one decimal place. For example "12a3" gives 123,
+					// and "-5" gives 5. The arithmetic is unchecked, so very long digit runs wrap
+					// around rather than throw.
+					number = number * 10 + (c - '0');
 				}
 			}
 			return number;
