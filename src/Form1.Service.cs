@@ -1135,7 +1135,7 @@ namespace Print1
             // Each unit that the best-skew reading is above or below 7 moves the setting by 18,
             // and 250 is the value at 7. Example: 8.5 gives 250 + 27 = 277. The cast truncates
             // toward zero, so 6.95 gives 250 + (int)(-0.9) = 250.
-            int skewValue = ThreePointFiveThou + (int)(18.0 * (dBestSkew - 7.0));
+            int skewValue = ThreePointFiveThou + (int)(SKEW_FACTOR * (dBestSkew - 7.0));
             String outPutString = skewValue.ToString();
 
             String szMessage = "\x1b%-12345X" + "@PJL DEFAULT SKEW=" + outPutString + "\r\n";
