@@ -159,7 +159,7 @@ namespace Print1
         }
 
         //Get current solenoid settings
-        private void getSolenoidValues3()
+        private void getSolenoidValues()
         {
             TextBox[] textBoxes = { textSolenoid00, textSolenoid01, textSolenoid02, textSolenoid03,
                                     textSolenoid04, textSolenoid05, textSolenoid06, textSolenoid07,
@@ -314,7 +314,7 @@ namespace Print1
 
         private void button2_Click(object sender, EventArgs e)
         {
-            getSolenoidValues3();
+            getSolenoidValues();
             this.buttonApply.Enabled = true;
         }
 
@@ -455,12 +455,10 @@ namespace Print1
                 return;
             }
 
-            string letter = "";
             int iNumberOfVariables = ColumbiaFirmware.GetLength();
             for (int i = 0; i < iNumberOfVariables; i++)
             {
-                letter = ColumbiaFirmware.GetString(i);
-                comboVariables.Items.Add(letter);
+                comboVariables.Items.Add(ColumbiaFirmware.GetString(i));
             }
 
             if (textSerialNumber.Text.Length == 0)
@@ -482,7 +480,6 @@ namespace Print1
         {
             int index = comboVariables.SelectedIndex;
 
-            string szWord = "";
             if (ColumbiaFirmware.GetSettable(index))
             {
                 buttonSet.Enabled = true;
@@ -492,11 +489,7 @@ namespace Print1
                 buttonSet.Enabled = false;
             }
 
-            szWord = ColumbiaFirmware.GetString(index);
-
-            string result = DINQUIRE(szWord);
-
-            textValue.Text = result;
+            textValue.Text = DINQUIRE(ColumbiaFirmware.GetString(index));
         }
 
         private void tabService_Enter(object sender, EventArgs e)
@@ -1136,12 +1129,10 @@ namespace Print1
             // and 250 is the value at 7. Example: 8.5 gives 250 + 27 = 277. The cast truncates
             // toward zero, so 6.95 gives 250 + (int)(-0.9) = 250.
             int skewValue = ThreePointFiveThou + (int)(SKEW_FACTOR * (dBestSkew - 7.0));
-            String outPutString = skewValue.ToString();
-
-            String szMessage = "\x1b%-12345X" + "@PJL DEFAULT SKEW=" + outPutString + "\r\n";
+            String szMessage = "\x1b%-12345X" + "@PJL DEFAULT SKEW=" + skewValue + "\r\n";
             RawPrinterHelper.SendStringToPrinter(szPrinterName, szMessage);
             // The pause gives the printer a second to store SKEW before DINQUIRE reads it back.
-            Thread.Sleep(Convert.ToInt32(1000));
+            Thread.Sleep(1000);
 
             textSkew.Text = DINQUIRE("SKEW");
             buttonSkewCalibration.Enabled = true;
@@ -1299,15 +1290,12 @@ namespace Print1
 
         private void button5_Click(object sender, EventArgs e)
         {
-            byte[] databytes = ColumbiaToolbox.Properties.Resources.CICInkEmbossAlignment170x220;
-
-            RawPrinterHelper.SendBytesToPrinter(szPrinterName, databytes);
+            RawPrinterHelper.SendBytesToPrinter(szPrinterName, Resources.CICInkEmbossAlignment170x220);
         }
 
         private void buttonInkEmbossVerification_Click(object sender, EventArgs e)
         {
-            byte[] databytes = ColumbiaToolbox.Properties.Resources.CICInkEmbossVerification170x220;
-            RawPrinterHelper.SendBytesToPrinter(szPrinterName, databytes);
+            RawPrinterHelper.SendBytesToPrinter(szPrinterName, Resources.CICInkEmbossVerification170x220);
         }
 
         private void buttonDelete_Click(object sender, EventArgs e)

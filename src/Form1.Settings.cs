@@ -333,7 +333,7 @@ namespace Print1
                 }
             }
             // Scale follows digit count: for ".5", fractional 5 over 10; for ".05", 5 over 100.
-            v += (double)fractional / (double)fractionf;
+            v += (double)fractional / fractionf;
             return bNeg ? -v : v;
         }
 
@@ -916,7 +916,7 @@ namespace Print1
             string s = GetResponse(LEADIN, VARNAME);
             // The media combo unlocks only on a complete reply.
             haveMediaValues = ParseInfoMedia(s) == 0;
-            comboBoxMedia.Enabled = haveMediaValues ? true : false;
+            comboBoxMedia.Enabled = haveMediaValues;
         }
 
         private void buttonSolenoidVerification_Click(object sender, EventArgs e)
@@ -1041,16 +1041,14 @@ namespace Print1
 
         private void comboPrinters_Changed(object sender, EventArgs e)
         {
-            string s = comboPrinters.SelectedItem.ToString();
-
             // printer name
-            szPrinterName = s;
-            RegistryKey tt = Registry.CurrentUser;
+            szPrinterName = comboPrinters.SelectedItem.ToString();
+            RegistryKey regKey = Registry.CurrentUser;
             try
             {
                 // Stores the chosen printer under the current user so it can be restored next
                 // time.
-                RegistryKey rkey = tt.CreateSubKey(@"SOFTWARE\RenreVo\ColumbiaColorInkToolbox");
+                RegistryKey rkey = regKey.CreateSubKey(@"SOFTWARE\RenreVo\ColumbiaColorInkToolbox");
                 rkey.SetValue("CurrentPrinter", szPrinterName, RegistryValueKind.String);
                 rkey.Close();
             }
@@ -1124,7 +1122,7 @@ namespace Print1
 
             if (haveSolenoidValues == false)
             {
-                getSolenoidValues3();
+                getSolenoidValues();
             }
             if (textSolenoid00.Text == "")
             {

@@ -112,8 +112,7 @@ namespace Print1 {
 
 			try {
 				var ui = System.Diagnostics.FileVersionInfo.GetVersionInfo (System.Reflection.Assembly.GetExecutingAssembly ().Location);
-				String uiVer = ui.FileVersion;
-				this.Text += " " + uiVer;
+				this.Text += " " + ui.FileVersion;
 			} catch {
 			}
 		}
